@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using AxLGAUGELib;
+using LGAUGELib;
 using Xunit;
 
 // Mono's Windows Forms is not made for several threads.
@@ -65,6 +66,53 @@ namespace AxLGAUGELib.Tests
 			Assert.Equal(Color.Teal, gauge.BackColor);
 			Assert.False(gauge.Enabled);
 			Assert.Equal(font, gauge.Font);
+		}
+
+		// Attaches the stand-in control the way the example does: AttachTo, then Advise.
+		private static LGauge Attach(AxLGauge gauge) {
+			LGauge control = new LGauge();
+			control.AttachTo(gauge);
+			control.Advise(new AxLGaugeEventMulticaster(gauge));
+			return control;
+		}
+
+		[Fact]
+		public void PlainPropertiesReachTheControlAndComeBack() {
+			AxLGauge gauge = new AxLGauge();
+			LGauge control = Attach(gauge);
+			gauge.PointerValue = 42.5;
+			gauge.Caption = "Speed";
+			gauge.Bands = 3;
+			gauge.Outline = true;
+			gauge.Orientation = (enumOrientation)1;
+			gauge.FontSize = 9.5f;
+			gauge.hWnd = 1234;
+
+			Assert.Equal(42.5, gauge.PointerValue);
+			Assert.Equal("Speed", gauge.Caption);
+			Assert.Equal(3, gauge.Bands);
+			Assert.True(gauge.Outline);
+			Assert.Equal((enumOrientation)1, gauge.Orientation);
+			Assert.Equal(9.5f, gauge.FontSize);
+			Assert.Equal(1234, gauge.hWnd);
+			Assert.Equal(42.5, control.PointerValue);
+			Assert.Equal("Speed", control.Caption);
+			Assert.Equal(3, control.Bands);
+			Assert.True(control.Outline);
+			Assert.Equal((enumOrientation)1, control.Orientation);
+			Assert.Equal(9.5f, control.FontSize);
+			Assert.Equal(1234, control.hWnd);
+		}
+
+		[Fact]
+		public void MethodsReachTheControl() {
+			AxLGauge gauge = new AxLGauge();
+			LGauge control = Attach(gauge);
+			gauge.Redraw();
+			gauge.RedrawStatic();
+			gauge.ShowPropertyPage();
+			gauge.ShowAboutBox();
+			Assert.Equal(new[] { "Redraw", "RedrawStatic", "ShowPropertyPage", "AboutBox" }, control.Calls);
 		}
 	}
 }
