@@ -62,7 +62,7 @@ namespace AxLGAUGELib
 
 		[DispId(1)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[ComAliasName("StdType.StdPicture")]
+		[ComAliasName("stdole.StdPicture")]
 					
 		public virtual System.Drawing.Image BackPicture {
 			get {
@@ -73,7 +73,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BackPicture",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BackPicture = (StdType.StdPicture)GetIPictureFromPicture(value);
+				ocx.BackPicture = (stdole.StdPicture)GetIPictureFromPicture(value);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace AxLGAUGELib
 
 		//Property BandPicture
 
-		[ComAliasName("StdType.StdPicture")]
+		[ComAliasName("stdole.StdPicture")]
 		[DispId(6)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 					
@@ -165,7 +165,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandPicture",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandPicture = (StdType.StdPicture)GetIPictureFromPicture(value);
+				ocx.BandPicture = (stdole.StdPicture)GetIPictureFromPicture(value);
 			}
 		}
 
@@ -501,7 +501,7 @@ namespace AxLGAUGELib
 		#endregion
 
 		#region Overrided Properties that are used to Generate Event Stubs
-		[ComAliasName("StdType.StdFont")]
+		[ComAliasName("stdole.StdFont")]
 		[Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		[DispId(-512)]
 		public override System.Drawing.Font Font {
@@ -516,7 +516,7 @@ namespace AxLGAUGELib
 				// while ocx is null.
 				base.Font = value;
 				if(ocx!=null) {
-					ocx.Font = (StdType.StdFont)GetIFontFromFont(value);
+					ocx.Font = (stdole.StdFont)GetIFontFromFont(value);
 				}
 			}
 		}
@@ -853,7 +853,7 @@ namespace AxLGAUGELib
 
 		[DispId(41)]
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		[ComAliasName("StdType.StdPicture")]
+		[ComAliasName("stdole.StdPicture")]
 					
 		public virtual System.Drawing.Image PointerPicture {
 			get {
@@ -864,7 +864,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerPicture",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerPicture = (StdType.StdPicture)GetIPictureFromPicture(value);
+				ocx.PointerPicture = (stdole.StdPicture)GetIPictureFromPicture(value);
 			}
 		}
 

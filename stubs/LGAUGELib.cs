@@ -9,12 +9,12 @@ namespace LGAUGELib
 	public interface _DLGauge
 	{
 		uint BackColor { get; set; }
-		StdType.StdPicture BackPicture { get; set; }
+		stdole.StdPicture BackPicture { get; set; }
 		uint BandColor { get; set; }
 		short BandID { get; set; }
 		double BandInner { get; set; }
 		double BandOuter { get; set; }
-		StdType.StdPicture BandPicture { get; set; }
+		stdole.StdPicture BandPicture { get; set; }
 		short Bands { get; set; }
 		short BandScaleID { get; set; }
 		string BandShape { get; set; }
@@ -33,7 +33,7 @@ namespace LGAUGELib
 		double CaptionX { get; set; }
 		double CaptionY { get; set; }
 		bool Enabled { get; set; }
-		StdType.StdFont Font { get; set; }
+		stdole.StdFont Font { get; set; }
 		short FontID { get; set; }
 		short Fonts { get; set; }
 		enumOrientation Orientation { get; set; }
@@ -52,7 +52,7 @@ namespace LGAUGELib
 		short PointerID { get; set; }
 		double PointerInner { get; set; }
 		double PointerOuter { get; set; }
-		StdType.StdPicture PointerPicture { get; set; }
+		stdole.StdPicture PointerPicture { get; set; }
 		short Pointers { get; set; }
 		short PointerScaleID { get; set; }
 		string PointerShape { get; set; }

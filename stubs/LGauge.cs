@@ -48,12 +48,12 @@ namespace LGAUGELib
 		}
 
 		public uint BackColor { get; set; }
-		public StdType.StdPicture BackPicture { get; set; }
+		public stdole.StdPicture BackPicture { get; set; }
 		public uint BandColor { get; set; }
 		public short BandID { get; set; }
 		public double BandInner { get; set; }
 		public double BandOuter { get; set; }
-		public StdType.StdPicture BandPicture { get; set; }
+		public stdole.StdPicture BandPicture { get; set; }
 		public short Bands { get; set; }
 		public short BandScaleID { get; set; }
 		public string BandShape { get; set; }
@@ -72,7 +72,7 @@ namespace LGAUGELib
 		public double CaptionX { get; set; }
 		public double CaptionY { get; set; }
 		public bool Enabled { get; set; }
-		public StdType.StdFont Font { get; set; }
+		public stdole.StdFont Font { get; set; }
 		public short FontID { get; set; }
 		public short Fonts { get; set; }
 		public enumOrientation Orientation { get; set; }
@@ -91,7 +91,7 @@ namespace LGAUGELib
 		public short PointerID { get; set; }
 		public double PointerInner { get; set; }
 		public double PointerOuter { get; set; }
-		public StdType.StdPicture PointerPicture { get; set; }
+		public stdole.StdPicture PointerPicture { get; set; }
 		public short Pointers { get; set; }
 		public short PointerScaleID { get; set; }
 		public string PointerShape { get; set; }
