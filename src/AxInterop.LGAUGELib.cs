@@ -68,7 +68,7 @@ namespace AxLGAUGELib
 			get {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BackPicture",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Drawing.Image)GetPictureFromIPicture(ocx.BackPicture);
+				return GetPictureFromIPicture(ocx.BackPicture);
 			}
 			set {
 				if (ocx==null)
@@ -110,7 +110,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandID = (short)value;
+				ocx.BandID = value;
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandInner",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandInner = (double)value;
+				ocx.BandInner = value;
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandOuter",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandOuter = (double)value;
+				ocx.BandOuter = value;
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace AxLGAUGELib
 			get {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandPicture",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Drawing.Image)GetPictureFromIPicture(ocx.BandPicture);
+				return GetPictureFromIPicture(ocx.BandPicture);
 			}
 			set {
 				if (ocx==null)
@@ -183,7 +183,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Bands",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Bands = (short)value;
+				ocx.Bands = value;
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandScaleID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandScaleID = (short)value;
+				ocx.BandScaleID = value;
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandShape",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandShape = (string)value;
+				ocx.BandShape = value;
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandStart",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandStart = (double)value;
+				ocx.BandStart = value;
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BandStop",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BandStop = (double)value;
+				ocx.BandStop = value;
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BevelInner",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BevelInner = (enumBevelStyle)value;
+				ocx.BevelInner = value;
 			}
 		}
 
@@ -309,7 +309,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BevelOuter",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BevelOuter = (enumBevelStyle)value;
+				ocx.BevelOuter = value;
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BevelWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BevelWidth = (short)value;
+				ocx.BevelWidth = value;
 			}
 		}
 
@@ -345,7 +345,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("BorderWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.BorderWidth = (short)value;
+				ocx.BorderWidth = value;
 			}
 		}
 
@@ -363,7 +363,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Caption",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Caption = (string)value;
+				ocx.Caption = value;
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("CaptionFontID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionFontID = (short)value;
+				ocx.CaptionFontID = value;
 			}
 		}
 
@@ -418,7 +418,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("CaptionID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionID = (short)value;
+				ocx.CaptionID = value;
 			}
 		}
 
@@ -436,7 +436,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Captions",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Captions = (short)value;
+				ocx.Captions = value;
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("CaptionX",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionX = (double)value;
+				ocx.CaptionX = value;
 			}
 		}
 
@@ -472,7 +472,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("CaptionY",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CaptionY = (double)value;
+				ocx.CaptionY = value;
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace AxLGAUGELib
 				// consistent.
 				base.Enabled = value;
 				if(ocx!=null) {
-					ocx.Enabled = (bool)value;
+					ocx.Enabled = value;
 				}
 			}
 		}
@@ -507,7 +507,7 @@ namespace AxLGAUGELib
 		public override System.Drawing.Font Font {
 			get {
 				if(ocx!=null && base.PropsValid()) {
-					return (System.Drawing.Font)GetFontFromIFont(ocx.Font);
+					return GetFontFromIFont(ocx.Font);
 				}
 				return base.Font;
 			}
@@ -536,7 +536,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontID = (short)value;
+				ocx.FontID = value;
 			}
 		}
 
@@ -554,7 +554,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Fonts",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Fonts = (short)value;
+				ocx.Fonts = value;
 			}
 		}
 
@@ -590,7 +590,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Outline",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Outline = (bool)value;
+				ocx.Outline = value;
 			}
 		}
 
@@ -645,7 +645,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("OutlineTitle",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OutlineTitle = (string)value;
+				ocx.OutlineTitle = value;
 			}
 		}
 
@@ -663,7 +663,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("OutlineWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.OutlineWidth = (short)value;
+				ocx.OutlineWidth = value;
 			}
 		}
 
@@ -700,7 +700,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigital",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigital = (bool)value;
+				ocx.PointerDigital = value;
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigitalAttach",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigitalAttach = (bool)value;
+				ocx.PointerDigitalAttach = value;
 			}
 		}
 
@@ -755,7 +755,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigitalDecimals",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigitalDecimals = (short)value;
+				ocx.PointerDigitalDecimals = value;
 			}
 		}
 
@@ -773,7 +773,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigitalFontID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigitalFontID = (short)value;
+				ocx.PointerDigitalFontID = value;
 			}
 		}
 
@@ -791,7 +791,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigitalY",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigitalY = (double)value;
+				ocx.PointerDigitalY = value;
 			}
 		}
 
@@ -809,7 +809,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerID = (short)value;
+				ocx.PointerID = value;
 			}
 		}
 
@@ -827,7 +827,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerInner",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerInner = (double)value;
+				ocx.PointerInner = value;
 			}
 		}
 
@@ -845,7 +845,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerOuter",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerOuter = (double)value;
+				ocx.PointerOuter = value;
 			}
 		}
 
@@ -859,7 +859,7 @@ namespace AxLGAUGELib
 			get {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerPicture",AxHost.ActiveXInvokeKind.PropertyGet);
-				return (System.Drawing.Image)GetPictureFromIPicture(ocx.PointerPicture);
+				return GetPictureFromIPicture(ocx.PointerPicture);
 			}
 			set {
 				if (ocx==null)
@@ -882,7 +882,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Pointers",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Pointers = (short)value;
+				ocx.Pointers = value;
 			}
 		}
 
@@ -900,7 +900,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerScaleID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerScaleID = (short)value;
+				ocx.PointerScaleID = value;
 			}
 		}
 
@@ -918,7 +918,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerShape",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerShape = (string)value;
+				ocx.PointerShape = value;
 			}
 		}
 
@@ -936,7 +936,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerSnap",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerSnap = (bool)value;
+				ocx.PointerSnap = value;
 			}
 		}
 
@@ -954,7 +954,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerSnapIncrement",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerSnapIncrement = (double)value;
+				ocx.PointerSnapIncrement = value;
 			}
 		}
 
@@ -972,7 +972,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerStart",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerStart = (double)value;
+				ocx.PointerStart = value;
 			}
 		}
 
@@ -990,7 +990,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerStop",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerStop = (double)value;
+				ocx.PointerStop = value;
 			}
 		}
 
@@ -1008,7 +1008,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerStyle",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerStyle = (enumPointerStyle)value;
+				ocx.PointerStyle = value;
 			}
 		}
 
@@ -1026,7 +1026,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerType",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerType = (enumPointerType)value;
+				ocx.PointerType = value;
 			}
 		}
 
@@ -1046,7 +1046,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerValue",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerValue = (double)value;
+				ocx.PointerValue = value;
 			}
 		}
 
@@ -1064,7 +1064,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerWidth = (double)value;
+				ocx.PointerWidth = value;
 			}
 		}
 
@@ -1082,7 +1082,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerDigitalX",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerDigitalX = (double)value;
+				ocx.PointerDigitalX = value;
 			}
 		}
 
@@ -1100,7 +1100,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScaleDirection",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleDirection = (enumScaleDirection)value;
+				ocx.ScaleDirection = value;
 			}
 		}
 
@@ -1118,7 +1118,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScaleID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleID = (short)value;
+				ocx.ScaleID = value;
 			}
 		}
 
@@ -1136,7 +1136,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScaleMax",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleMax = (double)value;
+				ocx.ScaleMax = value;
 			}
 		}
 
@@ -1154,7 +1154,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScaleMin",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScaleMin = (double)value;
+				ocx.ScaleMin = value;
 			}
 		}
 
@@ -1172,7 +1172,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScalePositionStart",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScalePositionStart = (double)value;
+				ocx.ScalePositionStart = value;
 			}
 		}
 
@@ -1190,7 +1190,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("ScalePositionStop",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ScalePositionStop = (double)value;
+				ocx.ScalePositionStop = value;
 			}
 		}
 
@@ -1208,7 +1208,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Scales",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Scales = (short)value;
+				ocx.Scales = value;
 			}
 		}
 
@@ -1245,7 +1245,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicDelta",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicDelta = (double)value;
+				ocx.TicDelta = value;
 			}
 		}
 
@@ -1263,7 +1263,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicFontID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicFontID = (short)value;
+				ocx.TicFontID = value;
 			}
 		}
 
@@ -1281,7 +1281,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicID = (short)value;
+				ocx.TicID = value;
 			}
 		}
 
@@ -1299,7 +1299,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicInner",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicInner = (double)value;
+				ocx.TicInner = value;
 			}
 		}
 
@@ -1317,7 +1317,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicLabelOn",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicLabelOn = (bool)value;
+				ocx.TicLabelOn = value;
 			}
 		}
 
@@ -1335,7 +1335,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicLabelPosition",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicLabelPosition = (double)value;
+				ocx.TicLabelPosition = value;
 			}
 		}
 
@@ -1353,7 +1353,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicOuter",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicOuter = (double)value;
+				ocx.TicOuter = value;
 			}
 		}
 
@@ -1371,7 +1371,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Tics",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Tics = (short)value;
+				ocx.Tics = value;
 			}
 		}
 
@@ -1389,7 +1389,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicScaleID",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicScaleID = (short)value;
+				ocx.TicScaleID = value;
 			}
 		}
 
@@ -1407,7 +1407,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicShape",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicShape = (string)value;
+				ocx.TicShape = value;
 			}
 		}
 
@@ -1425,7 +1425,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicStart",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicStart = (double)value;
+				ocx.TicStart = value;
 			}
 		}
 
@@ -1443,7 +1443,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicStop",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicStop = (double)value;
+				ocx.TicStop = value;
 			}
 		}
 
@@ -1479,7 +1479,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicWidth",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicWidth = (double)value;
+				ocx.TicWidth = value;
 			}
 		}
 
@@ -1497,7 +1497,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("AutoRedraw",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.AutoRedraw = (bool)value;
+				ocx.AutoRedraw = value;
 			}
 		}
 
@@ -1515,7 +1515,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontName",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontName = (string)value;
+				ocx.FontName = value;
 			}
 		}
 
@@ -1533,7 +1533,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontBold",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontBold = (bool)value;
+				ocx.FontBold = value;
 			}
 		}
 
@@ -1551,7 +1551,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontSize",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontSize = (float)value;
+				ocx.FontSize = value;
 			}
 		}
 
@@ -1569,7 +1569,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontItalic",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontItalic = (bool)value;
+				ocx.FontItalic = value;
 			}
 		}
 
@@ -1587,7 +1587,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontStrikethru",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontStrikethru = (bool)value;
+				ocx.FontStrikethru = value;
 			}
 		}
 
@@ -1605,7 +1605,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FontUnderline",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FontUnderline = (bool)value;
+				ocx.FontUnderline = value;
 			}
 		}
 
@@ -1623,7 +1623,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("PointerMouseControl",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PointerMouseControl = (enumMouseMode)value;
+				ocx.PointerMouseControl = value;
 			}
 		}
 
@@ -1641,7 +1641,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("SingleBuffer",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SingleBuffer = (bool)value;
+				ocx.SingleBuffer = value;
 			}
 		}
 
@@ -1659,7 +1659,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicAutoCount",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicAutoCount = (short)value;
+				ocx.TicAutoCount = value;
 			}
 		}
 
@@ -1677,7 +1677,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicAutoSubCount",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicAutoSubCount = (short)value;
+				ocx.TicAutoSubCount = value;
 			}
 		}
 
@@ -1695,7 +1695,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("TicAutoTic",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.TicAutoTic = (bool)value;
+				ocx.TicAutoTic = value;
 			}
 		}
 
@@ -1713,7 +1713,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("FocusOutline",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.FocusOutline = (bool)value;
+				ocx.FocusOutline = value;
 			}
 		}
 
@@ -1734,7 +1734,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("hWnd",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.hWnd = (int)value;
+				ocx.hWnd = value;
 			}
 		}
 
@@ -1754,7 +1754,7 @@ namespace AxLGAUGELib
 			set {
 				if (ocx==null)
 					throw new AxHost.InvalidActiveXStateException("Configuration",AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Configuration = (string)value;
+				ocx.Configuration = value;
 			}
 		}
 		//Event MouseUpEvent
