@@ -12,33 +12,27 @@ namespace AxLGAUGELib
 		}
 
 		public virtual void MouseUp(short button, short shift, int x, int y) {
-			_DLGaugeEvents_MouseUpEvent mouseUpEvent = new _DLGaugeEvents_MouseUpEvent(button, shift, x, y);
-			parent.RaiseOnMouseUpEvent(parent, mouseUpEvent);
+			parent.RaiseOnMouseUpEvent(parent, new _DLGaugeEvents_MouseUpEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseMove(short button, short shift, int x, int y) {
-			_DLGaugeEvents_MouseMoveEvent mouseMoveEvent = new _DLGaugeEvents_MouseMoveEvent(button, shift, x, y);
-			parent.RaiseOnMouseMoveEvent(parent, mouseMoveEvent);
+			parent.RaiseOnMouseMoveEvent(parent, new _DLGaugeEvents_MouseMoveEvent(button, shift, x, y));
 		}
 
 		public virtual void MouseDown(short button, short shift, int x, int y) {
-			_DLGaugeEvents_MouseDownEvent mouseDownEvent = new _DLGaugeEvents_MouseDownEvent(button, shift, x, y);
-			parent.RaiseOnMouseDownEvent(parent, mouseDownEvent);
+			parent.RaiseOnMouseDownEvent(parent, new _DLGaugeEvents_MouseDownEvent(button, shift, x, y));
 		}
 
 		public virtual void KeyUp(short keyCode, short shift) {
-			_DLGaugeEvents_KeyUpEvent keyUpEvent = new _DLGaugeEvents_KeyUpEvent(keyCode, shift);
-			parent.RaiseOnKeyUpEvent(parent, keyUpEvent);
+			parent.RaiseOnKeyUpEvent(parent, new _DLGaugeEvents_KeyUpEvent(keyCode, shift));
 		}
 
 		public virtual void KeyPress(short keyAscii) {
-			_DLGaugeEvents_KeyPressEvent keyPressEvent = new _DLGaugeEvents_KeyPressEvent(keyAscii);
-			parent.RaiseOnKeyPressEvent(parent, keyPressEvent);
+			parent.RaiseOnKeyPressEvent(parent, new _DLGaugeEvents_KeyPressEvent(keyAscii));
 		}
 
 		public virtual void KeyDown(short keyCode, short shift) {
-			_DLGaugeEvents_KeyDownEvent keyDownEvent = new _DLGaugeEvents_KeyDownEvent(keyCode, shift);
-			parent.RaiseOnKeyDownEvent(parent, keyDownEvent);
+			parent.RaiseOnKeyDownEvent(parent, new _DLGaugeEvents_KeyDownEvent(keyCode, shift));
 		}
 
 		public virtual void DblClick() {
